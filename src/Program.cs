@@ -1,3 +1,4 @@
+#:include ClsBigBlueButton.cs
 using System;
 using System.Data;
 using BigBlueButton;
